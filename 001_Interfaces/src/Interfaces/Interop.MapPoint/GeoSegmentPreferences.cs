@@ -1,0 +1,9 @@
+namespace Interop.MapPoint
+{
+	public enum GeoSegmentPreferences
+	{
+		geoSegmentQuickest = 0,
+		geoSegmentShortest = 1,
+		geoSegmentPreferred = 2
+	}
+}

@@ -1,0 +1,523 @@
+#pragma warning disable 1591
+
+namespace Interop.MapPoint
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden)]
+	[System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+	public sealed class _ApplicationEvents_SinkHelper : _ApplicationEvents 
+	{
+        public _ApplicationEvents_NewEventHandler m_NewDelegate;
+			
+		public _ApplicationEvents_OpenEventHandler m_OpenDelegate;
+			
+		public _ApplicationEvents_QuitEventHandler m_QuitDelegate;
+			
+		public _ApplicationEvents_BeforeSaveEventHandler m_BeforeSaveDelegate;
+			
+		public _ApplicationEvents_BeforeCloseEventHandler m_BeforeCloseDelegate;
+			
+		public int m_dwCookie;
+			
+		public void New()
+		{
+			if (m_NewDelegate != null)
+			{
+				m_NewDelegate();
+				return;
+			}
+		}
+
+		public void Open()
+		{
+			if (m_OpenDelegate != null)
+			{
+				m_OpenDelegate();
+				return;
+			}
+		}
+
+		public void Quit()
+		{
+			if (m_QuitDelegate != null)
+			{
+				m_QuitDelegate();
+				return;
+			}
+		}
+
+		public void BeforeSave(bool saveAsUI, ref bool cancel)
+		{
+			if (m_BeforeSaveDelegate != null)
+			{
+				m_BeforeSaveDelegate(saveAsUI, out cancel);
+				return;
+			}
+		}
+
+		public void BeforeClose(ref bool cancel)
+		{
+			if (m_BeforeCloseDelegate != null)
+			{
+				m_BeforeCloseDelegate(out cancel);
+				return;
+			}
+		}
+			
+		internal _ApplicationEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_NewDelegate = null;
+			m_OpenDelegate = null;
+			m_QuitDelegate = null;
+			m_BeforeSaveDelegate = null;
+			m_BeforeCloseDelegate = null;
+		}
+		
+	}
+	
+	internal sealed partial class _ApplicationEvents_EventProvider : _ApplicationEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		// Active connection point.
+		private IConnectionPoint m_ConnectionPoint;
+		
+		//Local function used to initialize connection point and event helpers
+		private void Init()
+		{
+			IConnectionPoint tmpConnectionPoint = null;
+			Guid tmpIID = new Guid(0x91848759, 0x5033, 0x4956, 0x8e, 0x9c, 0xb8, 0x40, 0xf1, 0x1c, 0x60, 0x45);
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+			m_ConnectionPoint = tmpConnectionPoint;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+		
+		public void add_New(_ApplicationEvents_NewEventHandler NewEvent)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
+				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				
+				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_NewDelegate = NewEvent;
+				
+				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+			}
+		}
+		
+		public void remove_New(_ApplicationEvents_NewEventHandler NewEvent)
+		{
+			lock (this)
+			{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_NewDelegate != null)
+					{
+						if (_ApplicationEvents_SinkHelper.m_NewDelegate.Equals(NewEvent))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							
+							if (count == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			}
+		}
+		
+		public void add_Open(_ApplicationEvents_OpenEventHandler OpenEvent)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
+				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				
+				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_OpenDelegate = OpenEvent;
+				
+				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+			}
+		}
+		
+		public void remove_Open(_ApplicationEvents_OpenEventHandler OpenEvent)
+		{
+			lock (this)
+			{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_OpenDelegate != null)
+					{
+						if (_ApplicationEvents_SinkHelper.m_OpenDelegate.Equals(OpenEvent))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							
+							if (count == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			}
+		}
+		
+		public void add_Quit(_ApplicationEvents_QuitEventHandler QuitEvent)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
+				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				
+				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_QuitDelegate = QuitEvent;
+				
+				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+			}
+		}
+		
+		public void remove_Quit(_ApplicationEvents_QuitEventHandler QuitEvent)
+		{
+			lock (this)
+			{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_QuitDelegate != null)
+					{
+						if (_ApplicationEvents_SinkHelper.m_QuitDelegate.Equals(QuitEvent))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							
+							if (count == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			}
+		}
+		
+		public void add_BeforeSave(_ApplicationEvents_BeforeSaveEventHandler BeforeSaveEvent)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
+				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				
+				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_BeforeSaveDelegate = BeforeSaveEvent;
+				
+				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+			}
+		}
+		
+		public void remove_BeforeSave(_ApplicationEvents_BeforeSaveEventHandler BeforeSaveEvent)
+		{
+			lock (this)
+			{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_BeforeSaveDelegate != null)
+					{
+						if (_ApplicationEvents_SinkHelper.m_BeforeSaveDelegate.Equals(BeforeSaveEvent))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							
+							if (count == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			}
+		}
+		
+		public void add_BeforeClose(_ApplicationEvents_BeforeCloseEventHandler BeforeCloseEvent)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				
+				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
+				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				
+				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_BeforeCloseDelegate = BeforeCloseEvent;
+				
+				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+			}
+		}
+		
+		public void remove_BeforeClose(_ApplicationEvents_BeforeCloseEventHandler BeforeCloseEvent)
+		{
+			lock (this)
+			{
+			if (m_aEventSinkHelpers != null)
+			{
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_BeforeCloseDelegate != null)
+					{
+						if (_ApplicationEvents_SinkHelper.m_BeforeCloseDelegate.Equals(BeforeCloseEvent))
+						{
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							
+							if (count == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+			}
+		}
+		
+		public _ApplicationEvents_EventProvider(Object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer) container;
+		}
+		
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden)]
+	[System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+	public sealed class _MapEvents_SinkHelper : _MapEvents 
+	{
+        public _MapEvents_AfterViewChangeEventHandler m_AfterViewChangeDelegate;
+			
+		public _MapEvents_AfterRedrawEventHandler m_AfterRedrawDelegate;
+			
+		public _MapEvents_RouteAfterCalculateEventHandler m_RouteAfterCalculateDelegate;
+			
+		public _MapEvents_RouteAfterOptimizeEventHandler m_RouteAfterOptimizeDelegate;
+			
+		public _MapEvents_NewDataSetEventHandler m_NewDataSetDelegate;
+			
+		public _MapEvents_DataMapChangeEventHandler m_DataMapChangeDelegate;
+			
+		public _MapEvents_SelectionChangeEventHandler m_SelectionChangeDelegate;
+			
+		public _MapEvents_BeforeDblClickEventHandler m_BeforeDblClickDelegate;
+			
+		public _MapEvents_BeforeClickEventHandler m_BeforeClickDelegate;
+			
+		public _MapEvents_MouseDownEventHandler m_MouseDownDelegate;
+			
+		public _MapEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+			
+		public _MapEvents_MouseUpEventHandler m_MouseUpDelegate;
+			
+		public int m_dwCookie;
+			
+		public void AfterViewChange()
+		{
+			if (m_AfterViewChangeDelegate != null)
+			{
+				m_AfterViewChangeDelegate();
+				return;
+			}
+		}
+
+		public void AfterRedraw()
+		{
+			if (m_AfterRedrawDelegate != null)
+			{
+				m_AfterRedrawDelegate();
+				return;
+			}
+		}
+
+		public void RouteAfterCalculate(Route route)
+		{
+			if (m_RouteAfterCalculateDelegate != null)
+			{
+				m_RouteAfterCalculateDelegate(route);
+				return;
+			}
+		}
+
+		public void RouteAfterOptimize(Route route)
+		{
+			if (m_RouteAfterOptimizeDelegate != null)
+			{
+				m_RouteAfterOptimizeDelegate(route);
+				return;
+			}
+		}
+
+		public void NewDataSet(DataSet dataSet)
+		{
+			if (m_NewDataSetDelegate != null)
+			{
+				m_NewDataSetDelegate(dataSet);
+				return;
+			}
+		}
+
+		public void DataMapChange(DataSet dataSet)
+		{
+			if (m_DataMapChangeDelegate != null)
+			{
+				m_DataMapChangeDelegate(dataSet);
+				return;
+			}
+		}
+
+		public void SelectionChange(object newSelection, object oldSelection)
+		{
+			if (m_SelectionChangeDelegate != null)
+			{
+				m_SelectionChangeDelegate(newSelection, oldSelection);
+				return;
+			}
+		}
+
+		public void BeforeDblClick(int button, int shift, int x, int y, ref bool cancel)
+		{
+			if (m_BeforeDblClickDelegate != null)
+			{
+				m_BeforeDblClickDelegate(button, shift, x, y, out cancel);
+				return;
+			}
+		}
+
+		public void BeforeClick(int button, int shift, int x, int y, ref bool cancel)
+		{
+			if (m_BeforeClickDelegate != null)
+			{
+				m_BeforeClickDelegate(button, shift, x, y, out cancel);
+				return;
+			}
+		}
+
+		public void MouseDown(int button, int shift, int x, int y)
+		{
+			if (m_MouseDownDelegate != null)
+			{
+				m_MouseDownDelegate(button, shift, x, y);
+				return;
+			}
+		}
+
+		public void MouseMove(int button, int shift, int x, int y)
+		{
+			if (m_MouseMoveDelegate != null)
+			{
+				m_MouseMoveDelegate(button, shift, x, y);
+				return;
+			}
+		}
+
+		public void MouseUp(int button, int shift, int x, int y)
+		{
+			if (m_MouseUpDelegate != null)
+			{
+				m_MouseUpDelegate(button, shift, x, y);
+				return;
+			}
+		}
+			
+		internal _MapEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_AfterViewChangeDelegate = null;
+			m_AfterRedrawDelegate = null;
+			m_RouteAfterCalculateDelegate = null;
+			m_RouteAfterOptimizeDelegate = null;
+			m_NewDataSetDelegate = null;
+			m_DataMapChangeDelegate = null;
+			m_SelectionChangeDelegate = null;
+			m_BeforeDblClickDelegate = null;
+			m_BeforeClickDelegate = null;
+			m_MouseDownDelegate = null;
+			m_MouseMoveDelegate = null;
+			m_MouseUpDelegate = null;
+		}
+		
+	}
+}
+#pragma warning restore 1591
