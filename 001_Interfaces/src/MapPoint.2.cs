@@ -134,6 +134,54 @@ namespace Interop.MapPoint
         public virtual extern void CopyDirections();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020203)]
         public virtual extern double Distance([In, MarshalAs(UnmanagedType.Interface)] Interop.MapPoint.Location StartLocation, [In, MarshalAs(UnmanagedType.Interface)] Interop.MapPoint.Location EndLocation);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AfterViewChange(_MapEvents_AfterViewChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AfterViewChange(_MapEvents_AfterViewChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AfterRedraw(_MapEvents_AfterRedrawEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AfterRedraw(_MapEvents_AfterRedrawEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_RouteAfterCalculate(_MapEvents_RouteAfterCalculateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_RouteAfterCalculate(_MapEvents_RouteAfterCalculateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_RouteAfterOptimize(_MapEvents_RouteAfterOptimizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_RouteAfterOptimize(_MapEvents_RouteAfterOptimizeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_NewDataSet(_MapEvents_NewDataSetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_NewDataSet(_MapEvents_NewDataSetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DataMapChange(_MapEvents_DataMapChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DataMapChange(_MapEvents_DataMapChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SelectionChange(_MapEvents_SelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SelectionChange(_MapEvents_SelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeDblClick(_MapEvents_BeforeDblClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeDblClick(_MapEvents_BeforeDblClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeClick(_MapEvents_BeforeClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeClick(_MapEvents_BeforeClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseDown(_MapEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseDown(_MapEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseMove(_MapEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseMove(_MapEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseUp(_MapEvents_MouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseUp(_MapEvents_MouseUpEventHandler handler);
     }
 
     [Guid("520DA2E0-BDE7-4AE2-A8D1-8FDFE5E8A305"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]

@@ -127,5 +127,41 @@ namespace Interop.MapPoint
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(100794629)]
     public virtual extern void Quit();
+    
+    public virtual extern Interop.MapPoint.Map ActiveMap {
+      [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+      [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_New(Interop.MapPoint._ApplicationEvents_NewEventHandler NewEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_New(Interop.MapPoint._ApplicationEvents_NewEventHandler NewEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_Open(Interop.MapPoint._ApplicationEvents_OpenEventHandler OpenEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Open(Interop.MapPoint._ApplicationEvents_OpenEventHandler OpenEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_Quit(Interop.MapPoint._ApplicationEvents_QuitEventHandler QuitEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Quit(Interop.MapPoint._ApplicationEvents_QuitEventHandler QuitEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_BeforeSave(Interop.MapPoint._ApplicationEvents_BeforeSaveEventHandler BeforeSaveEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_BeforeSave(Interop.MapPoint._ApplicationEvents_BeforeSaveEventHandler BeforeSaveEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_BeforeClose(Interop.MapPoint._ApplicationEvents_BeforeCloseEventHandler BeforeCloseEvent);
+    
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_BeforeClose(Interop.MapPoint._ApplicationEvents_BeforeCloseEventHandler BeforeCloseEvent);
   }
 }

@@ -3,6 +3,7 @@
 namespace Interop.MapPoint
 {
     using System;
+    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
@@ -358,7 +359,7 @@ namespace Interop.MapPoint
 		
 		public void Dispose()
 		{
-			Finalize();
+			typeof(_ApplicationEvents_EventProvider).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -39,11 +39,11 @@ namespace Interop.MapPoint {
         
         [DispId(100931080)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void BeforeDblClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, out bool Cancel);
+        void BeforeDblClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, ref bool Cancel);
         
         [DispId(100931081)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void BeforeClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, out bool Cancel);
+        void BeforeClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, ref bool Cancel);
         
         [DispId(100931082)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

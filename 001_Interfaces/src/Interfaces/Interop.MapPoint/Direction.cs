@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Interop.MapPoint
+{
+	[ComImport]
+	[TypeLibType((short)0x10C0)]
+	[Guid("EA897D5E-DBB8-430E-935E-F421065B5F1B")]
+	public interface Direction
+	{
+	}
+}

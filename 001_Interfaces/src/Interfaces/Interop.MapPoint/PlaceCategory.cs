@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Interop.MapPoint
+{
+	[ComImport]
+	[TypeLibType((short)0x10C0)]
+	[Guid("FB462567-F801-477B-AD8E-AF7C32405D07")]
+	public interface PlaceCategory
+	{
+	}
+}

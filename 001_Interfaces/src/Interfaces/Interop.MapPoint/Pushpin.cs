@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Interop.MapPoint
+{
+	[ComImport]
+	[TypeLibType((short)0x10C0)]
+	[Guid("B7C8DDF5-2273-49C3-A596-051906268AD7")]
+	public interface Pushpin
+	{
+	}
+}
