@@ -87,8 +87,9 @@ namespace MapPointServer {
       return new MapPointFindResults((from a in _addresses
                                       let dx = this.X(a) - X
                                       let dy = this.Y(a) - Y
-                                      where dx * dx + dy * dy <= PickRadius * PickRadius
-                                      orderby dx * dx + dy * dy
+                                      let distance = dx * dx + dy * dy
+                                      where distance <= PickRadius * PickRadius
+                                      orderby distance
                                       select (object)a).ToList());
     }
 
