@@ -13,9 +13,9 @@ namespace Interop.MapPoint
 				{
 					if (m_ConnectionPoint != null)
 					{
-						foreach (_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper in m_aEventSinkHelpers)
+						foreach (_ApplicationEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
 						{
-							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						}
 						Marshal.ReleaseComObject(m_ConnectionPoint);
 					}

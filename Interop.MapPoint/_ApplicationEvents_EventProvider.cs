@@ -28,7 +28,6 @@ namespace Interop.MapPoint
 			if (m_NewDelegate != null)
 			{
 				m_NewDelegate();
-				return;
 			}
 		}
 
@@ -37,7 +36,6 @@ namespace Interop.MapPoint
 			if (m_OpenDelegate != null)
 			{
 				m_OpenDelegate();
-				return;
 			}
 		}
 
@@ -46,7 +44,6 @@ namespace Interop.MapPoint
 			if (m_QuitDelegate != null)
 			{
 				m_QuitDelegate();
-				return;
 			}
 		}
 
@@ -55,7 +52,6 @@ namespace Interop.MapPoint
 			if (m_BeforeSaveDelegate != null)
 			{
 				m_BeforeSaveDelegate(saveAsUI, out cancel);
-				return;
 			}
 		}
 
@@ -64,7 +60,6 @@ namespace Interop.MapPoint
 			if (m_BeforeCloseDelegate != null)
 			{
 				m_BeforeCloseDelegate(out cancel);
-				return;
 			}
 		}
 			
@@ -106,14 +101,14 @@ namespace Interop.MapPoint
 					Init();
 				}
 				
-				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				_ApplicationEvents_SinkHelper sinkHelper = new _ApplicationEvents_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
-				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 				
-				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_NewDelegate = NewEvent;
+				sinkHelper.m_NewDelegate = NewEvent;
 				
-				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		
@@ -126,13 +121,13 @@ namespace Interop.MapPoint
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
-					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_NewDelegate != null)
+					_ApplicationEvents_SinkHelper sinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_NewDelegate != null)
 					{
-						if (_ApplicationEvents_SinkHelper.m_NewDelegate.Equals(NewEvent))
+						if (sinkHelper.m_NewDelegate.Equals(NewEvent))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							
 							if (count == 1)
 							{
@@ -157,14 +152,14 @@ namespace Interop.MapPoint
 					Init();
 				}
 				
-				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				_ApplicationEvents_SinkHelper sinkHelper = new _ApplicationEvents_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
-				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 				
-				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_OpenDelegate = OpenEvent;
+				sinkHelper.m_OpenDelegate = OpenEvent;
 				
-				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		
@@ -177,13 +172,13 @@ namespace Interop.MapPoint
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
-					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_OpenDelegate != null)
+					_ApplicationEvents_SinkHelper sinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_OpenDelegate != null)
 					{
-						if (_ApplicationEvents_SinkHelper.m_OpenDelegate.Equals(OpenEvent))
+						if (sinkHelper.m_OpenDelegate.Equals(OpenEvent))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							
 							if (count == 1)
 							{
@@ -208,14 +203,14 @@ namespace Interop.MapPoint
 					Init();
 				}
 				
-				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				_ApplicationEvents_SinkHelper sinkHelper = new _ApplicationEvents_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
-				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 				
-				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_QuitDelegate = QuitEvent;
+				sinkHelper.m_QuitDelegate = QuitEvent;
 				
-				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		
@@ -228,13 +223,13 @@ namespace Interop.MapPoint
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
-					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_QuitDelegate != null)
+					_ApplicationEvents_SinkHelper sinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_QuitDelegate != null)
 					{
-						if (_ApplicationEvents_SinkHelper.m_QuitDelegate.Equals(QuitEvent))
+						if (sinkHelper.m_QuitDelegate.Equals(QuitEvent))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							
 							if (count == 1)
 							{
@@ -259,14 +254,14 @@ namespace Interop.MapPoint
 					Init();
 				}
 				
-				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				_ApplicationEvents_SinkHelper sinkHelper = new _ApplicationEvents_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
-				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 				
-				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_BeforeSaveDelegate = BeforeSaveEvent;
+				sinkHelper.m_BeforeSaveDelegate = BeforeSaveEvent;
 				
-				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		
@@ -279,13 +274,13 @@ namespace Interop.MapPoint
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
-					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_BeforeSaveDelegate != null)
+					_ApplicationEvents_SinkHelper sinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_BeforeSaveDelegate != null)
 					{
-						if (_ApplicationEvents_SinkHelper.m_BeforeSaveDelegate.Equals(BeforeSaveEvent))
+						if (sinkHelper.m_BeforeSaveDelegate.Equals(BeforeSaveEvent))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							
 							if (count == 1)
 							{
@@ -310,14 +305,14 @@ namespace Interop.MapPoint
 					Init();
 				}
 				
-				_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = new _ApplicationEvents_SinkHelper();
+				_ApplicationEvents_SinkHelper sinkHelper = new _ApplicationEvents_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(_ApplicationEvents_SinkHelper, out cookie);
-				_ApplicationEvents_SinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
 				
-				((_ApplicationEvents_SinkHelper) _ApplicationEvents_SinkHelper).m_BeforeCloseDelegate = BeforeCloseEvent;
+				sinkHelper.m_BeforeCloseDelegate = BeforeCloseEvent;
 				
-				m_aEventSinkHelpers.Add(_ApplicationEvents_SinkHelper);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		
@@ -330,13 +325,13 @@ namespace Interop.MapPoint
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
-					_ApplicationEvents_SinkHelper _ApplicationEvents_SinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
-					if (((_ApplicationEvents_SinkHelper)_ApplicationEvents_SinkHelper).m_BeforeCloseDelegate != null)
+					_ApplicationEvents_SinkHelper sinkHelper = (_ApplicationEvents_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_BeforeCloseDelegate != null)
 					{
-						if (_ApplicationEvents_SinkHelper.m_BeforeCloseDelegate.Equals(BeforeCloseEvent))
+						if (sinkHelper.m_BeforeCloseDelegate.Equals(BeforeCloseEvent))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
-							m_ConnectionPoint.Unadvise(_ApplicationEvents_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							
 							if (count == 1)
 							{
@@ -399,7 +394,6 @@ namespace Interop.MapPoint
 			if (m_AfterViewChangeDelegate != null)
 			{
 				m_AfterViewChangeDelegate();
-				return;
 			}
 		}
 
@@ -408,7 +402,6 @@ namespace Interop.MapPoint
 			if (m_AfterRedrawDelegate != null)
 			{
 				m_AfterRedrawDelegate();
-				return;
 			}
 		}
 
@@ -417,7 +410,6 @@ namespace Interop.MapPoint
 			if (m_RouteAfterCalculateDelegate != null)
 			{
 				m_RouteAfterCalculateDelegate(route);
-				return;
 			}
 		}
 
@@ -426,7 +418,6 @@ namespace Interop.MapPoint
 			if (m_RouteAfterOptimizeDelegate != null)
 			{
 				m_RouteAfterOptimizeDelegate(route);
-				return;
 			}
 		}
 
@@ -435,7 +426,6 @@ namespace Interop.MapPoint
 			if (m_NewDataSetDelegate != null)
 			{
 				m_NewDataSetDelegate(dataSet);
-				return;
 			}
 		}
 
@@ -444,7 +434,6 @@ namespace Interop.MapPoint
 			if (m_DataMapChangeDelegate != null)
 			{
 				m_DataMapChangeDelegate(dataSet);
-				return;
 			}
 		}
 
@@ -453,7 +442,6 @@ namespace Interop.MapPoint
 			if (m_SelectionChangeDelegate != null)
 			{
 				m_SelectionChangeDelegate(newSelection, oldSelection);
-				return;
 			}
 		}
 
@@ -462,7 +450,6 @@ namespace Interop.MapPoint
 			if (m_BeforeDblClickDelegate != null)
 			{
 				m_BeforeDblClickDelegate(button, shift, x, y, out cancel);
-				return;
 			}
 		}
 
@@ -471,7 +458,6 @@ namespace Interop.MapPoint
 			if (m_BeforeClickDelegate != null)
 			{
 				m_BeforeClickDelegate(button, shift, x, y, out cancel);
-				return;
 			}
 		}
 
@@ -480,7 +466,6 @@ namespace Interop.MapPoint
 			if (m_MouseDownDelegate != null)
 			{
 				m_MouseDownDelegate(button, shift, x, y);
-				return;
 			}
 		}
 
@@ -489,7 +474,6 @@ namespace Interop.MapPoint
 			if (m_MouseMoveDelegate != null)
 			{
 				m_MouseMoveDelegate(button, shift, x, y);
-				return;
 			}
 		}
 
@@ -498,7 +482,6 @@ namespace Interop.MapPoint
 			if (m_MouseUpDelegate != null)
 			{
 				m_MouseUpDelegate(button, shift, x, y);
-				return;
 			}
 		}
 			

@@ -19,7 +19,7 @@ namespace Interop.MapPoint
 			IConnectionPoint pCP = null;
 			Guid g = new Guid(0x1c7e3c54, 0xdc9b, 0x4714, 0x90, 0xfd, 0x0a, 0xb2, 0x97, 0xe1, 0xd2, 0xe5);
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		
