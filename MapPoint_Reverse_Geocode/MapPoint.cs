@@ -42,7 +42,7 @@ namespace MapPoint_Reverse_Geocode {
 
     private StreetAddress LookupStreetAddress(Location loc) {
       var results = _map.ObjectsFromPoint(_map.LocationToX(loc), _map.LocationToY(loc));
-      return (from o in ((System.Collections.IEnumerable)results).OfType<Location>()
+      return (from o in results.OfType<Location>()
               where o.StreetAddress != null
               select o.StreetAddress).FirstOrDefault();
     }
@@ -53,10 +53,9 @@ namespace MapPoint_Reverse_Geocode {
       } else {
 
         var point = new double[] { centerLat + ringNumber * ringSize, centerLon + ringNumber * ringSize };
-        for (int i = 0, boundaryDimension = ringNumber * 2; i < new[] { -1, 1 }.Length; i++) {
-          int boundary = new[] { -1, 1 }[i];
-          for (int j = 0, dimension; j < new[] { 0, 1 }.Length; j++) {
-            dimension = new[] { 0, 1 }[j];
+        var boundaryDimension = ringNumber * 2;
+        foreach (var boundary in new[] { -1, 1 }) {
+          foreach (var dimension in new[] { 0, 1 }) {
 
             for (var side = 0; side < boundaryDimension; side++) {
               point[dimension] += boundary * ringSize;
