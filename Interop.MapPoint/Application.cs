@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("7AE41CFB-F24B-4992-96E8-38F49C6EE0FE")]
 	public interface _Application
 	{

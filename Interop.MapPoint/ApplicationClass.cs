@@ -5,7 +5,7 @@ namespace Interop.MapPoint
   
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.GuidAttribute("0A9247B4-02BD-4F12-B79E-681D6405A848")]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   public interface AddIns : System.Collections.IEnumerable {
     
     [System.Runtime.InteropServices.DispIdAttribute(100663313)]
@@ -32,7 +32,7 @@ namespace Interop.MapPoint
     }
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [System.Runtime.InteropServices.DispIdAttribute(-4)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
     new System.Collections.IEnumerator GetEnumerator();
@@ -57,7 +57,7 @@ namespace Interop.MapPoint
   
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.GuidAttribute("E23B1D46-B358-4F18-A396-153CE0E3F26E")]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   public interface Adjustments {
     
     [System.Runtime.InteropServices.DispIdAttribute(100663313)]
@@ -97,7 +97,7 @@ namespace Interop.MapPoint
   
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.GuidAttribute("31851F82-AFE6-11D2-A3C9-00C04F72F340")]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
   [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Interop.MapPoint._ApplicationEvents\0\0")]
   public class ApplicationClass : Interop.MapPoint._Application, Interop.MapPoint.Application, Interop.MapPoint._ApplicationEvents_Event {

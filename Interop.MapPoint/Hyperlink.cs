@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("2DB7D89E-D474-49C9-9D1D-3C18EDC05D3C")]
 	public interface Hyperlink
 	{

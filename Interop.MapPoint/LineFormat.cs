@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("3A43DDF9-4E58-49E5-9779-8C97052DEA73")]
 	public interface LineFormat
 	{

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("7AFBA6C4-6B6E-4124-B350-85EED3450023")]
 	public interface Location
 	{

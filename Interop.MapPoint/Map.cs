@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("FDF13AA6-D8D4-4B46-AD2F-DF2F5277D04E")]
 	public interface _Map
 	{

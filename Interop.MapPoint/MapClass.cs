@@ -5,7 +5,7 @@ namespace Interop.MapPoint
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComImport, Guid("31851F85-AFE6-11D2-A3C9-00C04F72F340"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("31851F85-AFE6-11D2-A3C9-00C04F72F340"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     public interface Location80
     {
         [DispId(0x6000011)]
@@ -20,7 +20,7 @@ namespace Interop.MapPoint
         Interop.MapPoint.Location Location { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6000016)] get; }
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("C23AFD16-D9AF-447E-B5F4-358D19036393")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden), Guid("C23AFD16-D9AF-447E-B5F4-358D19036393")]
     public interface Location82
     {
         [DispId(0x6000011)]
@@ -54,7 +54,7 @@ namespace Interop.MapPoint
         Interop.MapPoint.GeoShowDataBy Type { [DispId(0x6000701), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComSourceInterfaces("Interop.MapPoint._MapEvents\0\0"), Guid("31851F84-AFE6-11D2-A3C9-00C04F72F340")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("Interop.MapPoint._MapEvents\0\0"), Guid("31851F84-AFE6-11D2-A3C9-00C04F72F340")]
     public class MapClass : _Map, Interop.MapPoint.Map, _MapEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020208)]
@@ -62,7 +62,7 @@ namespace Interop.MapPoint
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020222)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Interop.MapPoint.Location GetLocation([In] double Latitude, [In] double Longitude, [In] double Altitude = 0.0);
-        [DispId(0x6020207), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6020207), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GoToLatLong([In] double Latitude, [In] double Longitude, [In] double Altitude = 0.0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x602020c)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -113,13 +113,13 @@ namespace Interop.MapPoint
         public virtual extern void Save();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020210)]
         public virtual extern void SaveAs([MarshalAs(UnmanagedType.BStr), In] string FileName = "", [In] Interop.MapPoint.GeoSaveFormat SaveFormat = Interop.MapPoint.GeoSaveFormat.geoFormatMap, [In] bool AddToRecentFiles = true);
-        [DispId(0x6020204), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x6020204), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object Find([MarshalAs(UnmanagedType.BStr), In] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020219), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020219), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object ShowFindDialog80([In, MarshalAs(UnmanagedType.BStr)] string Name = "", [In] Interop.MapPoint.GeoFindState FindState = Interop.MapPoint.GeoFindState.geoFindDefault, [In] int HWndParent = 0);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020205), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020205), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Interop.MapPoint.Location FindAddress([In, MarshalAs(UnmanagedType.BStr)] string Street, [In] ref object[] AddressStrings);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6020206)]
@@ -184,7 +184,7 @@ namespace Interop.MapPoint
         public virtual extern void remove_MouseUp(_MapEvents_MouseUpEventHandler handler);
     }
 
-    [Guid("520DA2E0-BDE7-4AE2-A8D1-8FDFE5E8A305"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("520DA2E0-BDE7-4AE2-A8D1-8FDFE5E8A305"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class MapPointUtilitiesClass : _MapPointUtilities, Interop.MapPoint.MapPointUtilities
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6022301)]
@@ -195,7 +195,7 @@ namespace Interop.MapPoint
         public virtual extern string GetProgIDFromObject([In, MarshalAs(UnmanagedType.IUnknown)] object Source);
     }
 
-    [ComImport, Guid("8AA806BB-4F9F-44FF-A139-B766361403BA"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("8AA806BB-4F9F-44FF-A139-B766361403BA"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface PageSetup
     {
         [DispId(0x6000011)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("FB462567-F801-477B-AD8E-AF7C32405D07")]
 	public interface PlaceCategory
 	{

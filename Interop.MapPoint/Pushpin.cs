@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("B7C8DDF5-2273-49C3-A596-051906268AD7")]
 	public interface Pushpin
 	{

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Interop.MapPoint
 {
 	[ComImport]
-	[TypeLibType((short)0x10C0)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
 	[Guid("C76E0630-9253-4CD9-8A88-7E0EF6391C08")]
 	public interface Route
 	{

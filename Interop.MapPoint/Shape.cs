@@ -1,5 +1,5 @@
 namespace Interop.MapPoint {
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("EF3817E9-A8F6-4EA6-8CFD-3F2D97A35644"), System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("EF3817E9-A8F6-4EA6-8CFD-3F2D97A35644"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface Shape {
         
         [System.Runtime.InteropServices.DispId(100663313)]

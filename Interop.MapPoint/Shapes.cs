@@ -1,5 +1,5 @@
 namespace Interop.MapPoint {
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("FD1FC959-8A2F-43A6-9F5A-FE68B9E78F4D"), System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("FD1FC959-8A2F-43A6-9F5A-FE68B9E78F4D"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface Shapes : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispId(100663313)]
@@ -22,7 +22,7 @@ namespace Interop.MapPoint {
             get;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-4), System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]

@@ -1,7 +1,7 @@
 namespace Interop.MapPoint {
     
     
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0D2E1D77-574E-4723-9AB8-E00917168187"), System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("0D2E1D77-574E-4723-9AB8-E00917168187"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Reflection.DefaultMember("Value")]
     public interface StreetAddress {
         

@@ -1,5 +1,5 @@
 namespace Interop.MapPoint {
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("28C5D50F-6A13-4931-B25B-C4A84AD59C70"), System.Runtime.InteropServices.TypeLibType(((short)(4288))), System.Reflection.DefaultMember("ID")]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("28C5D50F-6A13-4931-B25B-C4A84AD59C70"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual), System.Reflection.DefaultMember("ID")]
     public interface Symbol {
         
         [System.Runtime.InteropServices.DispId(100663313)]

@@ -1,5 +1,5 @@
 namespace Interop.MapPoint {
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B870697B-4295-46FB-B97C-C9E3FA5DF55A"), System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B870697B-4295-46FB-B97C-C9E3FA5DF55A"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface Toolbar {
         
         [System.Runtime.InteropServices.DispId(100663313)]

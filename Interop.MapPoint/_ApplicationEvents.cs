@@ -5,8 +5,8 @@ namespace Interop.MapPoint {
     
     
     [Guid("91848759-5033-4956-8E9C-B840F11C6045")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _ApplicationEvents {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -5,8 +5,8 @@ namespace Interop.MapPoint {
     
     
     [Guid("1C7E3C54-DC9B-4714-90FD-0AB297E1D2E5")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _MapEvents {
         [DispId(100931073)]
@@ -95,7 +95,7 @@ namespace Interop.MapPoint {
     public delegate void _MapEvents_SelectionChangeEventHandler([In()] [MarshalAs(UnmanagedType.IDispatch)] object NewSelection, [In()] [MarshalAs(UnmanagedType.IDispatch)] object OldSelection);
     
     [Guid("33A1C7CE-9E37-4A11-8213-0413A20C66BA")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface _MapPointUtilities {
         [DispId(100803329)]
